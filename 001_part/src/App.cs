@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace ContentControl {
+  public partial class App : Application {
+  }
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace LocalizationBtn
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace ButtonLoc
+{
+    public partial class Pane1 : Window
+    {
+        public Pane1()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace CustomControlProj {
+    
+    
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : System.Windows.Application {
+    }
+}

@@ -1,0 +1,13 @@
+namespace CustomControlProj {
+    
+    
+    /// <summary>
+    /// Window1
+    /// </summary>
+    public partial class Window1 : System.Windows.Window {
+        
+        public Window1() {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace TabControlGrid{
+    public partial class Pane1 : Canvas{
+        public Pane1() {
+        }
+    }
+}

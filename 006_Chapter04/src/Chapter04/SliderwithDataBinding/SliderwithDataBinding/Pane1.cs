@@ -1,0 +1,13 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+
+namespace SliderwithDataBinding {
+    /// <summary>
+    /// Interaction logic for Pane1  
+    /// </summary>
+    public partial class Pane1 : Window {
+        public Pane1() {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace SliderwithDataBinding {
+    public partial class App : Application {
+    }
+}

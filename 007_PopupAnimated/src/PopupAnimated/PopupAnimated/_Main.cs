@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace PopupAnimated {
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : System.Windows.Application {
+	}
+}

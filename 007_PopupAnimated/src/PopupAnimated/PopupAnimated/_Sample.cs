@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace SDKSample
+{
+    /// <summary>
+    /// Interaction logic for Window1.xaml
+    /// </summary>
+    public partial class Window1 : System.Windows.Window
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GridLoc    
+{
+    public partial class Pane1 : System.Windows.Controls.StackPanel 
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace LocalizationGrid
+{
+    public partial class App : System.Windows.Application {
+    }
+}
