@@ -6,6 +6,7 @@ namespace ButtonLoc
     {
         public Pane1()
         {
+            this.InitializeComponent();
         }
     }
 }

@@ -7,5 +7,9 @@ namespace SDKSample
     /// </summary>
     public partial class Window1 : System.Windows.Window
     {
+        public Window1()
+        {
+            this.InitializeComponent();
+        }
     }
 }

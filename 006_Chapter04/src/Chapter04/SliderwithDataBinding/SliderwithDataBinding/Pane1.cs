@@ -8,6 +8,7 @@ namespace SliderwithDataBinding {
     /// </summary>
     public partial class Pane1 : Window {
         public Pane1() {
+            this.InitializeComponent();
         }
     }
 }
