@@ -5,7 +5,7 @@ namespace FlowDirectionSample
 {
     public partial class Window1 : System.Windows.Window
     {
-        public Window1() : base()
+        public Window1()
         {
             this.InitializeComponent();
         }
