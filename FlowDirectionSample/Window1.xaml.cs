@@ -1,6 +1,3 @@
-using System.Windows;
-using System.Windows.Controls;
-
 namespace FlowDirectionSample
 {
     public partial class Window1 : System.Windows.Window

@@ -1,5 +1,3 @@
-using System.Windows;
-
 namespace PopupAnimated {
     /// <summary>
     /// Interaction logic for App.xaml
